@@ -96,9 +96,10 @@ namespace EffortlessCQEdit
             List<RewardBoxItem>[] boxes = { quest.RewardBox1, quest.RewardBox2, quest.RewardBox3 };
             for (int box = 0; box < boxes.Length; box++)
             {
+                int start = TableStart(box + 1);
                 for (int i = 0; i < boxes[box].Count; i++)
                 {
-                    int at = TableStart(box + 1) + 6 * i;
+                    int at = start + 6 * i;
                     PutUInt16(at, boxes[box][i].ItemID);
                     PutUInt16(at + 2, boxes[box][i].ItemAmount);
                     PutUInt16(at + 4, boxes[box][i].ChancePercentage);
@@ -190,9 +191,10 @@ namespace EffortlessCQEdit
         private List<RewardBoxItem> GetRewardBox(int box)
         {
             List<RewardBoxItem> items = new List<RewardBoxItem>();
+            int start = TableStart(box + 1);
             for (int i = 0; i < FileData[SupplyCount + 1 + box]; i++)
             {
-                int at = TableStart(box + 1) + 6 * i;
+                int at = start + 6 * i;
                 items.Add(new RewardBoxItem(UInt16At(at), UInt16At(at + 2), UInt16At(at + 4)));
             }
             return items;
