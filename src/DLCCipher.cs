@@ -25,7 +25,8 @@ namespace EffortlessCQEdit
             }
         }
 
-        // Throws a CryptographicException for bytes that are not such a file.
+        // Throws for bytes that are not such a file: a CryptographicException on bad padding, and
+        // under Mono an ArgumentException when the length is not a whole number of blocks.
         public static byte[] Decrypt(byte[] data)
         {
             using (Aes aes = Create())
