@@ -10,6 +10,8 @@ namespace EffortlessCQEdit
         private DataExtractor dataExtractor;
         private Quest quest;
         public string FilePath = "";
+        // Whether FilePath was opened through the encrypted filter; Save then writes it encrypted.
+        private bool encrypted;
 
         public MainForm()
         {
@@ -27,11 +29,9 @@ namespace EffortlessCQEdit
                     return;
                 }
 
-                // Title and FilePath are set before parsing. They therefore name the new file even
-                // when decrypting or parsing then throws.
-                Text = dlg.SafeFileName;
-                FilePath = dlg.FileName;
-                dataExtractor = new DataExtractor(FilePath);
+                // Title, FilePath and dataExtractor change only once the file has been read and
+                // shown, so a load that throws leaves the previous file as the target of Save.
+                DataExtractor extractor = new DataExtractor(dlg.FileName);
 
                 // FilterIndex is 1-based and follows the order of the filter string, so 2 is the
                 // encrypted entry. Save As uses the same filter order, so the two strings must
@@ -39,10 +39,27 @@ namespace EffortlessCQEdit
                 if(dlg.FilterIndex == 2)
                 {
                     // Decryption has to replace FileData before GetQuest parses it.
-                    dataExtractor.FileData = DLCCipher.Decrypt(dataExtractor.FileData);
+                    extractor.FileData = DLCCipher.Decrypt(extractor.FileData);
                 }
-                quest = dataExtractor.GetQuest();
-                loadQuest();
+                // The previous quest takes the controls' edits first, so it can be shown again as it
+                // was when a value of the new file does not fit its control and stops loadQuest.
+                Quest previous = quest;
+                if (previous != null) setQuestData();
+                quest = extractor.GetQuest();
+                try
+                {
+                    loadQuest();
+                }
+                catch
+                {
+                    quest = previous;
+                    loadQuest();
+                    throw;
+                }
+                Text = dlg.SafeFileName;
+                FilePath = dlg.FileName;
+                dataExtractor = extractor;
+                encrypted = dlg.FilterIndex == 2;
                 dlg.Dispose();
             }
             catch (Exception err)
@@ -69,9 +86,7 @@ namespace EffortlessCQEdit
                 // In the other order, the file would receive the previous values.
                 setQuestData();
                 dataExtractor.SaveData(quest);
-                // Writes FileData as it is, without encryption, even for a file opened through the
-                // encrypted filter.
-                File.WriteAllBytes(FilePath, dataExtractor.FileData);
+                File.WriteAllBytes(FilePath, encrypted ? DLCCipher.Encrypt(dataExtractor.FileData) : dataExtractor.FileData);
                 MessageBox.Show("保存完成");
             }
             catch (Exception err)
@@ -575,8 +590,7 @@ namespace EffortlessCQEdit
                         setQuestData();
                         dataExtractor.SaveData(quest);
                         // The encrypted copy is written without changing FilePath or the title. A
-                        // later Save therefore still targets the previous path and writes
-                        // unencrypted bytes.
+                        // later Save therefore still targets the previous path, as it was opened.
                         if (save.FilterIndex == 2)
                         {
                             //Encrypt
@@ -589,6 +603,7 @@ namespace EffortlessCQEdit
                             File.WriteAllBytes(save.FileName, dataExtractor.FileData);
                             // Only a plain Save As makes the new file the target of later Saves.
                             FilePath = save.FileName;
+                            encrypted = false;
                             Text = Path.GetFileName(FilePath);
                             MessageBox.Show("保存完成！");
                         }
@@ -605,7 +620,7 @@ namespace EffortlessCQEdit
         /// </summary>
         private void debugToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            // quest is assigned only after FilePath has been set, so a loaded quest implies a
+            // A load keeps its quest only when it also sets FilePath, so a loaded quest implies a
             // non-empty FilePath for the writes below.
             if (quest == null)
             {
@@ -617,7 +632,7 @@ namespace EffortlessCQEdit
             if (result == DialogResult.No) return;
             setQuestData();
             dataExtractor.SaveData(quest);
-            File.WriteAllBytes(FilePath, dataExtractor.FileData);
+            File.WriteAllBytes(FilePath, encrypted ? DLCCipher.Encrypt(dataExtractor.FileData) : dataExtractor.FileData);
             MessageBox.Show("保存完成！");
             DebugDialog debug = new DebugDialog(dataExtractor.FileData);
             debug.ShowDialog();
@@ -626,7 +641,7 @@ namespace EffortlessCQEdit
             if(debug.DialogResult == DialogResult.OK)
             {
                 //save
-                File.WriteAllBytes(FilePath, dataExtractor.FileData);
+                File.WriteAllBytes(FilePath, encrypted ? DLCCipher.Encrypt(dataExtractor.FileData) : dataExtractor.FileData);
                 MessageBox.Show("保存完成！请重新加载文件！");
             }
             debug.Dispose();
@@ -706,6 +721,7 @@ namespace EffortlessCQEdit
                     return;
                 }
                 string[] SupplyBoxLines = File.ReadAllLines(file.FileName);
+                file.Dispose();
                 List<SupplyBoxItem> newItems = new List<SupplyBoxItem>();
                 foreach (string line in SupplyBoxLines)
                 {

@@ -1,3 +1,4 @@
+using System.IO;
 using System.Linq;
 using System.Windows.Forms;
 using Xunit;
@@ -37,6 +38,46 @@ namespace EffortlessCQEdit.Tests
                 Assert.Equal(2, Find<ListBox>(form, "listBoxBosses").Items.Count);
                 Assert.Equal(2, Find<ListBox>(form, "listBoxMonsters").Items.Count);
             }
+        }
+
+        [Fact]
+        public void LoadMenu_AFailedLoadLeavesThePreviousFileAndEditsAsTheyWere()
+        {
+            string first = Write(Build());
+            // A plain file fails to decrypt; a carve table of 9 is refused by its control, after
+            // the quest ID is shown.
+            string plain = Write(Build());
+            byte[] data = Build();
+            data[0] = 7;
+            data[0x4C] = 9;
+            string badCarve = Write(data);
+            using (MainForm form = new MainForm())
+            {
+                form.Show();
+                Run(form, "loadToolStripMenuItem_Click", first + "|1");
+                Find<NumericUpDown>(form, "numericUpDownFee").Value = 1500;
+                Run(form, "loadToolStripMenuItem_Click", plain + "|2", "OK");
+                Run(form, "loadToolStripMenuItem_Click", badCarve + "|1", "OK");
+                Assert.Equal(new decimal[] { 1234, 1500, 1 }, new[] { Find<NumericUpDown>(form, "numericUpDownQuestID").Value, Find<NumericUpDown>(form, "numericUpDownFee").Value, Find<NumericUpDown>(form, "numericUpDownCarveTable").Value });
+                Run(form, "saveToolStripMenuItem_Click", "Yes", "OK");
+            }
+            Assert.Equal(Build(), File.ReadAllBytes(plain));
+            Assert.Equal(data, File.ReadAllBytes(badCarve));
+            Assert.Equal(1500, new DataExtractor(first).GetQuest().Fee);
+        }
+
+        [Fact]
+        public void SaveMenu_WritesAnEncryptedFileBackEncrypted()
+        {
+            string path = Write(DLCCipher.Encrypt(Build()));
+            using (MainForm form = new MainForm())
+            {
+                form.Show();
+                Run(form, "loadToolStripMenuItem_Click", path + "|2");
+                Find<NumericUpDown>(form, "numericUpDownFee").Value = 1500;
+                Run(form, "saveToolStripMenuItem_Click", "Yes", "OK");
+            }
+            Assert.Equal(1500, new DataExtractor(Write(DLCCipher.Decrypt(File.ReadAllBytes(path)))).GetQuest().Fee);
         }
 
         [Fact]

@@ -1,5 +1,6 @@
 using System;
 using System.IO;
+using System.Linq;
 using System.Reflection;
 using System.Text;
 using System.Windows.Forms;
@@ -96,6 +97,40 @@ namespace EffortlessCQEdit.Tests
         public static object Field(object target, string field)
         {
             return target.GetType().GetField(field, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(target);
+        }
+
+        // Calls a MainForm handler while a timer answers each dialog it opens, in turn, as a person
+        // would: "path|filter" picks that file through that filter, any other answer presses that
+        // button. A dialog past the answers is closed.
+        public static void Run(Form form, string handler, params string[] answers)
+        {
+            int next = 0;
+            Form answered = null;
+            using (Timer timer = new Timer { Interval = 100 })
+            {
+                timer.Tick += (s, e) =>
+                {
+                    Form dialog = Application.OpenForms.Cast<Form>().LastOrDefault(f => f != form);
+                    if (dialog == null || dialog == answered) return;
+                    answered = dialog;
+                    if (next == answers.Length)
+                    {
+                        dialog.Close();
+                        return;
+                    }
+                    string[] answer = answers[next++].Split('|');
+                    ComboBox[] boxes = dialog.Controls.OfType<ComboBox>().Where(b => b.GetType() == typeof(ComboBox)).ToArray();
+                    if (answer.Length == 2)
+                    {
+                        boxes.Single(b => b.DropDownStyle == ComboBoxStyle.DropDownList).SelectedIndex = int.Parse(answer[1]) - 1;
+                        boxes.Single(b => b.DropDownStyle != ComboBoxStyle.DropDownList).Text = answer[0];
+                        answer[0] = "Open";
+                    }
+                    dialog.Controls.OfType<Button>().Single(b => b.Text == answer[0]).PerformClick();
+                };
+                timer.Start();
+                Call(form, handler, null, EventArgs.Empty);
+            }
         }
 
         // Does what the load menu does once its file dialog has given a path.
