@@ -160,16 +160,16 @@ namespace EffortlessCQEdit
         {
             // Without a loaded quest the controls keep their current values.
             if (quest == null) return;
-            numericUpDownQuestID.Value = (decimal)quest.ID;
-            numericUpDownStars.Value = (decimal)quest.Stars;
-            numericUpDownHRReward.Value = (decimal)quest.HRPoints;
-            numericUpDownSubHR.Value = (decimal)quest.SubHrPoints;
-            numericUpDownFee.Value = (decimal)quest.Fee;
-            numericUpDownHRPenalty.Value = (decimal)quest.HRPenalty;
-            numericUpDownTime.Value = (decimal)quest.TimeLimit;
-            numericUpDownCarveTable.Value = (decimal)quest.CarveTable;
-            numericUpDownCashReward.Value = (decimal)quest.CashReward;
-            numericUpDownCashPenalty.Value = (decimal)quest.CashPenalty;
+            numericUpDownQuestID.Value = quest.ID;
+            numericUpDownStars.Value = quest.Stars;
+            numericUpDownHRReward.Value = quest.HRPoints;
+            numericUpDownSubHR.Value = quest.SubHrPoints;
+            numericUpDownFee.Value = quest.Fee;
+            numericUpDownHRPenalty.Value = quest.HRPenalty;
+            numericUpDownTime.Value = quest.TimeLimit;
+            numericUpDownCarveTable.Value = quest.CarveTable;
+            numericUpDownCashReward.Value = quest.CashReward;
+            numericUpDownCashPenalty.Value = quest.CashPenalty;
             numericUpDownSubCash.Value = quest.CashSubReward;
             // SelectedIndex accepts only -1 or an index inside the items filled in MainForm_Load.
             // Any other stored value throws, and the load handler reports it.
@@ -503,7 +503,6 @@ namespace EffortlessCQEdit
             }
             TextEditorDialog textEditor = new TextEditorDialog(quest);
             textEditor.ShowDialog();
-            DialogResult result = textEditor.DialogResult;
             textEditor.Dispose();
         }
 
@@ -594,8 +593,7 @@ namespace EffortlessCQEdit
                         if (save.FilterIndex == 2)
                         {
                             //Encrypt
-                            byte[] encData = DLCCipher.Encrypt(dataExtractor.FileData);
-                            File.WriteAllBytes(save.FileName, encData);
+                            File.WriteAllBytes(save.FileName, DLCCipher.Encrypt(dataExtractor.FileData));
                             MessageBox.Show("保存完成！");
                         }
                         else
