@@ -22,9 +22,9 @@ namespace EffortlessCQEdit {
             this.numericUpDownSpawnX.Minimum = int.MinValue;
             this.numericUpDownSpawnY.Minimum = int.MinValue;
             this.numericUpDownSpawnZ.Minimum = int.MinValue;
-            numericUpDownSpawnCondition.Maximum = 255;
-            numericUpDownSizeVariation.Maximum = 255;
-            numericUpDown0x0A.Maximum = 255;
+            numericUpDownSpawnCondition.Maximum = byte.MaxValue;
+            numericUpDownSizeVariation.Maximum = byte.MaxValue;
+            numericUpDown0x0A.Maximum = byte.MaxValue;
 
             this.boss = boss;
             this.numericUpDownHealth.Value = boss.Health;
