@@ -30,7 +30,7 @@ namespace EffortlessCQEdit
             // Only the upper end is checked, against the live length of ItemList. With the last
             // entry prefixed 0790, IDs 0 to 0x790 (1936) find a name and 0x791 (1937) upward get
             // the fallback, as long as the prefixes stay in step with positions. A negative ID
-            // passes this test, reaches the index on line 26 and throws IndexOutOfRangeException,
+            // passes this test, reaches the lookup below and throws IndexOutOfRangeException,
             // so callers must pass zero or more.
             if(itemID >= ItemList.Length) {
                 // Error, let's return a blank item
@@ -40,8 +40,8 @@ namespace EffortlessCQEdit
                 // GetItemIDFromName returns -1 for it; the ID of such an item can only be read
                 // back from ItemID, never recovered from the name.
                 ItemID = itemID;
-                // Returning here is what stops lines 25 and 26 from running; without it the lookup
-                // on line 26 would index past the end of the array and throw.
+                // Returning here is what stops the two assignments after this block; without it the
+                // lookup would index past the end of the array and throw.
                 return;
             }
             // The ID is assigned first, and the name is then read from the same index, so for any
